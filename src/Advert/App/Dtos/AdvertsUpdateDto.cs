@@ -1,0 +1,32 @@
+using System;
+
+using QuaviNia.XTime.Enum;
+using QuaviNia.XTime.Site.Enum;
+
+namespace QuaviNia.XTime.Site.Advert.App.Dtos;
+/// <summary>
+/// Input for editing an advert; every field is sent, so omitted values arrive as defaults.
+/// </summary>
+[Serializable]
+public class AdvertsUpdateDto
+{
+    public Guid ApplicationId { get; set; }
+    public Guid ApplicationClientId { get; set; }
+    public Guid AdvertSpaceID { get; set; }
+    public string AdvertSpaceCode { get; set; }
+    public string Title { get; set; }
+    public string SubTitle { get; set; }
+    public TargetType TargetType { get; set; }
+    public string TargetUrl { get; set; }
+    public string TargetAppId { get; set; }
+    public int Height { get; set; }
+    public int Width { get; set; }
+    public string Content { get; set; }
+    public string BackgroundColor { get; set; }
+    public DateTime StartDate { get; set; }
+    public DateTime EndDate { get; set; }
+    public string Image { get; set; }
+    public AdvertStatus Status { get; set; }
+    public int Sort { get; set; }
+    public bool IsPublic { get; set; }
+}

@@ -1,0 +1,60 @@
+using System;
+using QuaviNia.XTime.Enum;
+
+namespace QuaviNia.XTime.Site.Advert.Public.Dtos;
+
+/// <summary>
+/// 广告缓存数据
+/// </summary>
+public class AdvertSpaceAdvertsListCacheItemDto
+{
+    /// <summary>
+    /// 广告标题
+    /// </summary>
+    public string Title { get; set; }
+
+    /// <summary>
+    /// 广告副标题
+    /// </summary>
+    public string SubTitle { get; set; }
+
+    /// <summary>
+    /// 广告打开方式
+    /// </summary>
+    public TargetType TargetType { get; set; }
+
+    /// <summary>
+    /// 广告链接
+    /// </summary>
+    public string TargetUrl { get; set; }
+
+    /// <summary>
+    /// 广告内容
+    /// </summary>
+    public string Content { get; set; }
+
+    /// <summary>
+    /// 背景颜色
+    /// </summary>
+    public string BackgroundColor { get; set; }
+
+    /// <summary>
+    /// 图片地址
+    /// </summary>
+    public string Image { get; set; }
+
+    /// <summary>
+    /// 开始时间
+    /// </summary>
+    public DateTime StartDate { get; set; }
+
+    /// <summary>
+    /// 结束时间
+    /// </summary>
+    public DateTime EndDate { get; set; }
+
+    /// <summary>
+    /// 排序
+    /// </summary>
+    public int Sort { get; set; }
+}

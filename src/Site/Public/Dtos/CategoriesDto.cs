@@ -1,0 +1,57 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace QuaviNia.XTime.Site.Site.Public.Dtos
+{
+    /// <summary>
+    /// 栏目
+    /// </summary>
+    [Serializable]
+    public class CategoriesDto : EntityDto<Guid>
+    {
+        /// <summary>
+        /// 频道
+        /// </summary>
+        public CategoriesDtoChannel Channel { get; set; }
+        /// <summary>
+        /// 唯一编码以后可扩展为依赖注入查找
+        /// </summary>
+        public string Code { get; set; }
+        /// <summary>
+        /// 标题
+        /// </summary>
+        public string Title { get; set; }
+        /// <summary>
+        /// 副标题
+        /// </summary>
+        public string SubTitle { get; set; }
+        /// <summary>
+        /// 简介
+        /// </summary>
+        public string Synopsis { get; set; }
+        /// <summary>
+        /// 封面
+        /// </summary>
+        public string Thumb { get; set; }
+        /// <summary>
+        /// 文章数量
+        /// </summary>
+        public int ContentQuantity { get; set; }
+        /// <summary>
+        /// 图标地址
+        /// </summary>
+        public string ICO { get; set; }
+        /// <summary>
+        /// 标题 SEO
+        /// </summary>
+        public string SEOTitle { get; set; }
+        /// <summary>
+        /// 关键词 SEO
+        /// </summary>
+        public string SEOKeywords { get; set; }
+        /// <summary>
+        /// 描述 SEO
+        /// </summary>
+        public string SEODescription { get; set; }
+    }
+}
