@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using QuaviNia.XTime.Site.Application.Admin.Dtos;
-using QuaviNia.XTime.Site.Dtos;
 
 namespace QuaviNia.XTime.Site.Application;
 /// <summary>

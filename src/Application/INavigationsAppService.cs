@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
 using QuaviNia.XTime.Site.Application.App.Dtos;
-using QuaviNia.XTime.Site.Dtos;
 
 namespace QuaviNia.XTime.Site.Application
 {

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Dtos;
 using Volo.Abp.Application.Services;
 using QuaviNia.XTime.Site.Application.Host.Dtos;
-using QuaviNia.XTime.Site.Dtos;
 
 namespace QuaviNia.XTime.Site.Application;
 /// <summary>

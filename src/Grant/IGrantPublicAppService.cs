@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Identity;
 using QuaviNia.XTime.Common;
-using QuaviNia.XTime.Site.Grant.Dtos;
 
 namespace QuaviNia.XTime.Site.Grant;
 

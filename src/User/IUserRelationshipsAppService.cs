@@ -16,7 +16,7 @@ public interface IUserRelationshipsAppService : IApplicationService
     /// </summary>
     /// <param name="input">输入参数</param>
     /// <returns></returns>
-    Task<UserRelationshipsCreateResponseDto> InsertAsync(UserRelationshipsCreateDto input);
+    Task<App.Dtos.UserRelationshipsCreateResponseDto> InsertAsync(UserRelationshipsCreateDto input);
 
     /// <summary>
     /// 获取当前用户发展的下线

@@ -1,6 +1,5 @@
 using System;
 using QuaviNia.XTime.Common.Dtos;
-using QuaviNia.XTime.Site.Dtos;
 using QuaviNia.XTime.Site.Enum;
 
 namespace QuaviNia.XTime.Site.Advert.Admin.Dtos;

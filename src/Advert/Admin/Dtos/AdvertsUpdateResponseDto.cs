@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using QuaviNia.XTime.Common.Dtos;
-using QuaviNia.XTime.Site.Dtos;
 using QuaviNia.XTime.Enum;
 using QuaviNia.XTime.Site.Enum;
 

@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Site.Enum.Application.ApplicationClients;
+
+public enum ApplicationClientVersionStatus
+{
+}

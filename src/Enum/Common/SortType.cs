@@ -1,0 +1,6 @@
+namespace QuaviNia.XTime.Site.Enum.Common;
+
+public enum SortType
+{
+    Top
+}

@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Site.Enum.MysteryCode;
+
+public enum MysteryCodeType
+{
+}

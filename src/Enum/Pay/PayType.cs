@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Site.Enum.Pay;
+
+public enum PayType
+{
+}

@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Site.Enum.User;
+
+public enum LoginProviderStatus
+{
+}

@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Common.Enum.WeChat;
+
+public enum WechatPayFundFlowBillAccountType
+{
+}

@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.Enum;
+
+public enum PageType
+{
+}
