@@ -8,33 +8,23 @@ namespace Volo.Abp.ObjectExtending
 
         public static ObjectExtensionManager Instance { get; } = new();
 
-        public ObjectExtensionManager AddOrUpdateProperty<TProperty>(Type[] types, string propertyName)
+        public void AddOrUpdateProperty<TProperty>(Type[] types, string propertyName)
         {
-            lock (_properties)
+            foreach (var type in types)
             {
-                foreach (var type in types)
+                if (!_properties.TryGetValue(type, out var properties))
                 {
-                    if (!_properties.TryGetValue(type, out var properties))
-                    {
-                        _properties[type] = properties = new List<ObjectExtensionPropertyInfo>();
-                    }
-
-                    properties.RemoveAll(p => p.Name == propertyName);
-                    properties.Add(new ObjectExtensionPropertyInfo(propertyName, typeof(TProperty)));
+                    _properties[type] = properties = new List<ObjectExtensionPropertyInfo>();
                 }
-            }
 
-            return this;
+                properties.RemoveAll(p => p.Name == propertyName);
+                properties.Add(new ObjectExtensionPropertyInfo(propertyName, typeof(TProperty)));
+            }
         }
 
         public IReadOnlyList<ObjectExtensionPropertyInfo> GetProperties(Type type)
         {
-            lock (_properties)
-            {
-                return _properties.TryGetValue(type, out var properties)
-                    ? properties.ToList()
-                    : new List<ObjectExtensionPropertyInfo>();
-            }
+            return _properties.TryGetValue(type, out var properties) ? properties : Array.Empty<ObjectExtensionPropertyInfo>();
         }
     }
 
