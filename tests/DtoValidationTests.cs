@@ -1,5 +1,7 @@
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json;
 using QuaviNia.XTime.Site.Advert.Public.Dtos;
+using QuaviNia.XTime.Site.Application.Admin.Dtos;
 using QuaviNia.XTime.Site.Common.Dtos;
 using QuaviNia.XTime.Site.File.Admin.Dtos;
 using QuaviNia.XTime.Site.SMS.Public.Dtos;
@@ -7,6 +9,7 @@ using QuaviNia.XTime.Site.User.Admin.Dtos;
 using QuaviNia.XTime.Site.User.Public.Dtos;
 using AppUploadTokenRequest = QuaviNia.XTime.Site.File.App.Dtos.FileServersUploadTokenRequestDto;
 using AppLoginScenesCacheKey = QuaviNia.XTime.Site.Common.App.Dtos.LoginScenesCacheKey;
+using AppLoginScenesCacheItem = QuaviNia.XTime.Site.Common.App.Dtos.LoginScenesCacheItem;
 
 namespace Tests;
 
@@ -60,6 +63,13 @@ public class DtoValidationTests
         Assert.Empty(Failures(new UserCapitalAccountsAdditionDto { Money = int.MaxValue }));
         Assert.Equal(new[] { "Money" }, Failures(new UserCapitalAccountsAdditionDto { Money = 0 }));
         Assert.Equal(new[] { "Money" }, Failures(new UserCapitalAccountsAdditionDto { Money = -5 }));
+    }
+
+    [Fact]
+    public void Json_fills_a_version_update_sort_and_a_cached_login_token()
+    {
+        Assert.Equal(5, JsonSerializer.Deserialize<ApplicationClientVersionsUpdateDto>("{\"Sort\":5}")!.Sort);
+        Assert.Equal("t1", JsonSerializer.Deserialize<AppLoginScenesCacheItem>("{\"Token\":\"t1\"}")!.Token);
     }
 
     private static IEnumerable<string> Failures(object input)

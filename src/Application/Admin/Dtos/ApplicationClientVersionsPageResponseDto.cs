@@ -31,6 +31,6 @@ namespace QuaviNia.XTime.Site.Application.Admin.Dtos
         /// <summary>
         /// 排序
         /// </summary>
-        public int Sort { get; private set; } = 0;
+        public int Sort { get; set; } = 0;
     }
 }

@@ -8,5 +8,5 @@ public class LoginScenesCacheItem
     /// <summary>
     ///     场景值
     /// </summary>
-    public string Token { get; internal set; }
+    public string Token { get; set; }
 }

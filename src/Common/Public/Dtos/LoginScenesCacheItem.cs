@@ -8,6 +8,6 @@ public class LoginScenesCacheItem
     /// <summary>
     /// 设置 Token
     /// </summary>
-    public string Token { get; internal set; }
+    public string Token { get; set; }
     
 }
