@@ -12,6 +12,6 @@ namespace QuaviNia.XTime.Site.Application.App.Dtos
         /// 应用客户端唯一ID
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ApplicationClientId { get; set; }
+        public Guid? ApplicationClientId { get; set; }
     }
 }

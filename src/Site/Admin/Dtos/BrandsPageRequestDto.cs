@@ -7,7 +7,7 @@ namespace QuaviNia.XTime.Site.Site.Admin.Dtos
     public class BrandsPageRequestDto : PagingBase
     {
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
         public string Keyword { get; set; } = string.Empty;
         /// <summary>
         /// 字母，非空

@@ -16,7 +16,7 @@ namespace QuaviNia.XTime.Site.Site.Admin.Dtos
         /// 站点Id
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid SiteId { get; set; }
+        public Guid? SiteId { get; set; }
         /// <summary>
         /// 唯一编码以后可扩展为依赖注入查找
         /// </summary>

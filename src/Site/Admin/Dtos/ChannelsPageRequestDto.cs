@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Site.Site.Admin.Dtos
         /// 站点Id
         /// </summary>
         [Required]
-        public Guid SiteId { get; set; }
+        public Guid? SiteId { get; set; }
         /// <summary>
         /// 关键词
         /// </summary>
