@@ -13,7 +13,7 @@ public class AuditLogAdminPermissionDefinitionProvider : PermissionDefinitionPro
     public override void Define(IPermissionDefinitionContext context)
     {
         var myGroup = context.AddGroup("AuditLog.Admin", L("Permission:AuditLog"));
-        var setting = myGroup.AddPermission("AuditLog.Admin.AuditLog", L("Permission:AuditLogs"));
+        myGroup.AddPermission("AuditLog.Admin.AuditLog", L("Permission:AuditLogs"));
     }
 
     private static LocalizableString L(string name)

@@ -89,7 +89,7 @@ public class SiteAdminPermissionDefinitionProvider : PermissionDefinitionProvide
 
         // Settings is a single right with no Create, Update or Delete children. Its name is
         // "Site.Admin.Setting", singular, from SystemManagement.
-        var siteSettingPermission = siteGroup.AddPermission(SiteAdminPermissions.SystemManagement.Setting, L("Permission:Settings"));
+        siteGroup.AddPermission(SiteAdminPermissions.SystemManagement.Setting, L("Permission:Settings"));
         // Modules are registered after Settings, but the order of registration does not change any
         // right's name.
         var ModulesPermission = siteGroup.AddPermission(SiteAdminPermissions.Modules.Default, L("Permission:Modules"));
